@@ -1,0 +1,15 @@
+namespace Soomla.Traceback.Integrations
+{
+	/// <summary>
+	/// This class is the base of traceback integrations that manage native SDKs.
+	/// </summary>
+	public abstract class NativeTracebackIntegration
+	{
+		public abstract string GetIntegrationName ();
+		public abstract string GetIntegrationDisplayName ();
+		public abstract string GetIntegrationVersion ();
+		public abstract string[] GetDependencies ();
+		public abstract string GetiOSClassName ();
+		public abstract string GetAndroidClassName ();
+	}
+}
